@@ -17,7 +17,7 @@ public static partial class UserCode
             // 合并到Word
             SaveFileDialog SaveFile = new SaveFileDialog();
             SaveFile.Filter = "word文件|*.doc";
-            if (SaveFile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (SaveFile.ShowDialog() == DialogResult.OK)
             {
                 string TemplateFile, ResultFile;
 
